@@ -47,4 +47,28 @@ namespace PFToolsLauncher.PFServices {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Login_Error = 16,
     }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/PFWeb.Objects")]
+    public partial class LoginResult {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public PFToolsLauncher.PFServices.LoginResults Result { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid SessionId { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/PFWeb.Objects")]
+    public partial class LogoutResult {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Success { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/PFWeb.Objects")]
+    public partial class PingResult {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Success { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/PFWeb.Objects")]
+    public partial class LicenseDefinition {
+    }
 }
